@@ -1,0 +1,7 @@
+#:project ../src/GPSIds.csproj
+using System;
+using TitanCasinoSlot;
+
+Console.WriteLine(GPSIds.package_name);
+Console.WriteLine(GPSIds.leaderboard_titan_casino_slots);
+Console.WriteLine(GPSIds.achievement_1);
