@@ -1,5 +1,4 @@
 #:project ../src/GPSIds.csproj
-using System;
 using TitanCasinoSlot;
 
 Console.WriteLine(GPSIds.package_name);
